@@ -437,6 +437,16 @@ namespace ZIPHONEPLAYERLib {
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.PreserveSig | System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         [System.Runtime.InteropServices.DispIdAttribute(-552)]
         public virtual extern void AboutBox();
+        
+        /// <summary>
+        /// The runtime supplies these events on a COM class: it hands them to the provider named
+        /// by ComEventInterfaceAttribute on _DZiPhonePlayerEvents_Event.
+        /// </summary>
+        public virtual extern event _DZiPhonePlayerEvents_PlaySoundStopEventHandler PlaySoundStop;
+        
+        public virtual extern event _DZiPhonePlayerEvents_PlaySoundPosEventHandler PlaySoundPos;
+        
+        public virtual extern event _DZiPhonePlayerEvents_PlaySoundSecEventHandler PlaySoundSec;
     }
 
     /// <summary>
@@ -541,6 +551,16 @@ namespace ZIPHONEPLAYERLib {
         [System.Runtime.InteropServices.DispIdAttribute(-552)]
         void AboutBox();
     }
+    
+    /// <summary>
+    /// This is the coclass interface, so `new ZiPhonePlayer()` creates ZiPhonePlayerClass. It
+    /// carries the GUID of the default interface _DZiPhonePlayer and adds no members of its own.
+    /// </summary>
+    [System.Runtime.InteropServices.ComImportAttribute()]
+    [System.Runtime.InteropServices.GuidAttribute("D2A3C156-3E16-4579-AB27-2CDE5238EB73")]
+    [System.Runtime.InteropServices.CoClassAttribute(typeof(ZiPhonePlayerClass))]
+    public interface ZiPhonePlayer : _DZiPhonePlayer, _DZiPhonePlayerEvents_Event {
+    }
 
     /// <summary>
     ///ZiPhonePlayer 的事件源接口
@@ -590,5 +610,21 @@ namespace ZIPHONEPLAYERLib {
     /// </summary>
     [System.Runtime.InteropServices.ComVisibleAttribute(false)]
     public delegate void _DZiPhonePlayerEvents_PlaySoundStopEventHandler(int bNextFile);
+    
+    /// <summary>
+    /// These are the .NET events of _DZiPhonePlayerEvents. ComEventInterfaceAttribute tells the
+    /// runtime which provider connects a handler to the control's connection point.
+    /// </summary>
+    [System.Runtime.InteropServices.ComEventInterfaceAttribute(typeof(_DZiPhonePlayerEvents), typeof(_DZiPhonePlayerEvents_EventProvider))]
+    [System.Runtime.InteropServices.ComVisibleAttribute(false)]
+    [System.Runtime.InteropServices.TypeLibTypeAttribute(System.Runtime.InteropServices.TypeLibTypeFlags.FHidden)]
+    public interface _DZiPhonePlayerEvents_Event {
+        
+        event _DZiPhonePlayerEvents_PlaySoundStopEventHandler PlaySoundStop;
+        
+        event _DZiPhonePlayerEvents_PlaySoundPosEventHandler PlaySoundPos;
+        
+        event _DZiPhonePlayerEvents_PlaySoundSecEventHandler PlaySoundSec;
+    }
 }
 #pragma warning restore 1591
