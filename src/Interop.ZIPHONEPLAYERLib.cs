@@ -34,32 +34,31 @@ namespace ZIPHONEPLAYERLib {
         /// <summary>
         ///当 Com 事件源引发 PlaySoundStop 时将调用此方法。检查代理是否为空，如果不为空则调用委托
         /// </summary>
-        public void PlaySoundStop(int a) {
+        public void PlaySoundStop(int bNextFile) {
             // The source calls every advised helper for every event. A helper built for another
             // event has this delegate null, so the call is dropped.
             if ((this.m_PlaySoundStopDelegate != null)) {
-                this.m_PlaySoundStopDelegate(a);
+                this.m_PlaySoundStopDelegate(bNextFile);
             }
         }
         
         /// <summary>
         ///当 Com 事件源引发 PlaySoundPos 时将调用此方法。检查代理是否为空，如果不为空则调用委托
         /// </summary>
-        public void PlaySoundPos(int a) {
+        public void PlaySoundPos(int nPos) {
             // Only a helper made by add_PlaySoundPos has this delegate set.
             if ((this.m_PlaySoundPosDelegate != null)) {
-                this.m_PlaySoundPosDelegate(a);
+                this.m_PlaySoundPosDelegate(nPos);
             }
         }
         
         /// <summary>
         ///当 Com 事件源引发 PlaySoundSec 时将调用此方法。检查代理是否为空，如果不为空则调用委托
         /// </summary>
-        public void PlaySoundSec(short a, int b) {
-            // a carries the error code and b the time, in the order of
-            // _DZiPhonePlayerEvents.PlaySoundSec and its delegate.
+        public void PlaySoundSec(short nErrorCode, int nTime) {
+            // The parameters keep the order of _DZiPhonePlayerEvents.PlaySoundSec and its delegate.
             if ((this.m_PlaySoundSecDelegate != null)) {
-                this.m_PlaySoundSecDelegate(a, b);
+                this.m_PlaySoundSecDelegate(nErrorCode, nTime);
             }
         }
         
@@ -574,7 +573,7 @@ namespace ZIPHONEPLAYERLib {
         /// <summary>
         /// This is the event interface the control raises through its connection point. Its DispIds
         /// and parameter types must stay in line with the three delegates and with the sink helper,
-        /// whose parameters a and b take these values in this order.
+        /// whose parameters take these values in this order.
         /// </summary>
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.PreserveSig | System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         [System.Runtime.InteropServices.DispIdAttribute(1)]
