@@ -82,27 +82,14 @@ namespace ZIPHONEPLAYERLib {
         private System.Runtime.InteropServices.ComTypes.IConnectionPointContainer m_ConnectionPointContainer;
         private System.Runtime.InteropServices.ComTypes.IConnectionPoint m_ConnectionPoint;
         private void Init() {
-            System.Runtime.InteropServices.ComTypes.IConnectionPoint pCP = null;
-            System.Guid IID_Events = new System.Guid(0x328C8A05,
-                    (short)0x4551,
-                    (short)0x40C5,
-                    ((byte)(0x80)),
-                    ((byte)(0x55)),
-                    ((byte)(0x17)),
-                    ((byte)(0x0)),
-                    ((byte)(0x36)),
-                    ((byte)(0x17)),
-                    ((byte)(0x47)),
-                    ((byte)(0xD)));
-            // IID_Events must name the same interface as the GuidAttribute on
-            // _DZiPhonePlayerEvents, because FindConnectionPoint looks the connection point up by
-            // that ID. If the container has no such connection point, the call fails and the add
-            // call throws with no helper added.
-            this.m_ConnectionPointContainer.FindConnectionPoint(ref IID_Events, out pCP);
-            this.m_ConnectionPoint = ((System.Runtime.InteropServices.ComTypes.IConnectionPoint)(pCP));
+            System.Guid IID_Events = typeof(_DZiPhonePlayerEvents).GUID;
+            // FindConnectionPoint looks the connection point up by the ID of _DZiPhonePlayerEvents.
+            // If the container has no such connection point, the call fails and the add call
+            // throws with no helper added.
+            this.m_ConnectionPointContainer.FindConnectionPoint(ref IID_Events, out this.m_ConnectionPoint);
             // Init runs only while m_ConnectionPoint is null. In these methods that state always
             // comes with a null list, so no registered helper is lost here.
-            this.m_aEventSinkHelpers = new System.Collections.ArrayList();;
+            this.m_aEventSinkHelpers = new System.Collections.ArrayList();
         }
         
         /// <summary>
