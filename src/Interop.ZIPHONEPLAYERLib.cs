@@ -107,12 +107,10 @@ namespace ZIPHONEPLAYERLib {
                     this.Init();
                 }
                 helper = new _DZiPhonePlayerEvents_SinkHelper();
-                int cookie = 0;
                 // Each handler gets its own helper and its own Advise call. The source then calls
                 // every helper on every event, and each helper forwards only to the one delegate
                 // set on it. If Advise throws, the helper is never added to the list.
-                this.m_ConnectionPoint.Advise(helper, out cookie);
-                helper.m_dwCookie = cookie;
+                this.m_ConnectionPoint.Advise(helper, out helper.m_dwCookie);
                 // The delegate is set only after Advise returns. An event raised in between finds
                 // it null and is dropped by the helper's null check.
                 helper.m_PlaySoundStopDelegate = handler;
@@ -191,9 +189,7 @@ namespace ZIPHONEPLAYERLib {
                 // The steps match add_PlaySoundStop, with the handler stored in
                 // m_PlaySoundPosDelegate instead.
                 helper = new _DZiPhonePlayerEvents_SinkHelper();
-                int cookie = 0;
-                this.m_ConnectionPoint.Advise(helper, out cookie);
-                helper.m_dwCookie = cookie;
+                this.m_ConnectionPoint.Advise(helper, out helper.m_dwCookie);
                 helper.m_PlaySoundPosDelegate = handler;
                 this.m_aEventSinkHelpers.Add(helper);
             }
@@ -251,9 +247,7 @@ namespace ZIPHONEPLAYERLib {
                 // The steps match add_PlaySoundStop, with the handler stored in
                 // m_PlaySoundSecDelegate instead.
                 helper = new _DZiPhonePlayerEvents_SinkHelper();
-                int cookie = 0;
-                this.m_ConnectionPoint.Advise(helper, out cookie);
-                helper.m_dwCookie = cookie;
+                this.m_ConnectionPoint.Advise(helper, out helper.m_dwCookie);
                 helper.m_PlaySoundSecDelegate = handler;
                 this.m_aEventSinkHelpers.Add(helper);
             }
@@ -320,7 +314,7 @@ namespace ZIPHONEPLAYERLib {
     /// </summary>
     [System.Runtime.InteropServices.ComImportAttribute()]
     [System.Runtime.InteropServices.GuidAttribute("65409E0F-7801-4455-BEDB-9A3A2655177D")]
-    [System.Runtime.InteropServices.TypeLibTypeAttribute(((System.Runtime.InteropServices.TypeLibTypeFlags)((System.Runtime.InteropServices.TypeLibTypeFlags.FCanCreate | System.Runtime.InteropServices.TypeLibTypeFlags.FControl))))]
+    [System.Runtime.InteropServices.TypeLibTypeAttribute(System.Runtime.InteropServices.TypeLibTypeFlags.FCanCreate | System.Runtime.InteropServices.TypeLibTypeFlags.FControl)]
     [System.Runtime.InteropServices.ClassInterfaceAttribute(System.Runtime.InteropServices.ClassInterfaceType.None)]
     [System.Runtime.InteropServices.ComSourceInterfacesAttribute("ZIPHONEPLAYERLib._DZiPhonePlayerEvents\0\0")]
     public class ZiPhonePlayerClass : _DZiPhonePlayer, ZiPhonePlayer, _DZiPhonePlayerEvents_Event {
@@ -443,7 +437,7 @@ namespace ZIPHONEPLAYERLib {
     [System.Runtime.InteropServices.ComImportAttribute()]
     [System.Runtime.InteropServices.GuidAttribute("D2A3C156-3E16-4579-AB27-2CDE5238EB73")]
     [System.Runtime.InteropServices.InterfaceTypeAttribute(System.Runtime.InteropServices.ComInterfaceType.InterfaceIsIDispatch)]
-    [System.Runtime.InteropServices.TypeLibTypeAttribute(((System.Runtime.InteropServices.TypeLibTypeFlags)((System.Runtime.InteropServices.TypeLibTypeFlags.FHidden | System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable))))]
+    [System.Runtime.InteropServices.TypeLibTypeAttribute(System.Runtime.InteropServices.TypeLibTypeFlags.FHidden | System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable)]
     public interface _DZiPhonePlayer {
         
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.PreserveSig | System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
